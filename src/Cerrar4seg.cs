@@ -3,7 +3,7 @@ using UnityEngine;
 public class Cerrar4seg : MonoBehaviour
 {
     public GameObject desactivar;
-    public int cantidad;
+    public float cantidad;
     // Start is called before the first frame update
     void Start()
     {
@@ -13,10 +13,9 @@ public class Cerrar4seg : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        cantidad += 1;
+        cantidad += Time.unscaledDeltaTime;
 
-        // Counts frames, not seconds. 30 frames is half a second at 60 fps.
-        if (cantidad >= 30)
+        if (cantidad >= 4)
         {
             desactivar.SetActive(false);
         }

@@ -3,7 +3,7 @@ using UnityEngine;
 public class ErrorCierra1seg : MonoBehaviour
 {
     public GameObject desactivar;
-    public int cantidad;
+    public float cantidad;
     // Start is called before the first frame update
     void Start()
     {
@@ -13,10 +13,9 @@ public class ErrorCierra1seg : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        cantidad += 1;
+        cantidad += Time.unscaledDeltaTime;
 
-        // Counts frames, not seconds. 80 frames is about 1.3 s at 60 fps.
-        if (cantidad >= 80)
+        if (cantidad >= 1)
         {
             desactivar.SetActive(false);
         }

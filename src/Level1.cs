@@ -18,6 +18,9 @@ public class Level1 : MonoBehaviour {
 		ButtonGrande.SetActive (false);
 		BUTTON2.GetComponent<AudioSource>().Play();
 		Invoke ("CargarNivelJuego", BUTTON2.GetComponent<AudioSource>().clip.length);
+    }
+
+    void CargarNivelJuego(){
         UnityEngine.SceneManagement.SceneManager.LoadScene(nombreEscenaParaCargar);
     }
 }

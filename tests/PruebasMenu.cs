@@ -44,7 +44,7 @@ public class PruebasMenu : Escena
     [Fact]
     public void Level1_carga_su_escena()
     {
-        Correr("add Level1", "up Level1");
+        Correr("add Level1", "up Level1", "wait 0.5");
         Assert.Equal("Level1", EscenaActual);
     }
 
@@ -151,15 +151,15 @@ public class PruebasMenu : Escena
     }
 
     [Theory]
-    [InlineData("Cerrar4seg", 30)]
-    [InlineData("ErrorCierra1seg", 80)]
-    public void Los_avisos_se_cierran_tras_sus_frames(string clase, int frames)
+    [InlineData("Cerrar4seg", 4)]
+    [InlineData("ErrorCierra1seg", 1)]
+    public void Los_avisos_se_cierran_tras_sus_segundos(string clase, int segundos)
     {
         Correr("add " + clase);
         Mostrar("desactivar");
-        Motor.Frames(frames - 2);
+        Motor.Frames(segundos * 60 - 10);
         Assert.True(Visible("desactivar"));
-        Motor.Frames(1);
+        Motor.Frames(20);
         Assert.False(Visible("desactivar"));
     }
 

@@ -88,6 +88,7 @@ namespace UnityEngine
     public static class Time
     {
         public static float timeScale = 1;
+        public static float unscaledDeltaTime => 1 / 60f;
     }
 
     public static class Random
