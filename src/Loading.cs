@@ -10,7 +10,7 @@ public class Loading : MonoBehaviour
 
     void Start()
     {
-        StartCoroutine(MyMethod());
+        StartCoroutine(EsperarYCargar());
     }
 
     // Update is called once per frame
@@ -19,7 +19,7 @@ public class Loading : MonoBehaviour
 
     }
 
-    IEnumerator MyMethod()
+    IEnumerator EsperarYCargar()
     {
         // This is a scaled-time wait, so with Time.timeScale at 0 the load never happens.
         yield return new WaitForSeconds(2);

@@ -10,7 +10,7 @@ public class Loading2 : MonoBehaviour
 
     void Start()
     {
-        StartCoroutine(MyMethod());
+        StartCoroutine(EsperarYCargar());
     }
 
     // Update is called once per frame
@@ -22,7 +22,7 @@ public class Loading2 : MonoBehaviour
     /// <summary>
     /// Works like Loading but waits 10 scaled seconds, so a time scale of 0 stalls it.
     /// </summary>
-    IEnumerator MyMethod()
+    IEnumerator EsperarYCargar()
     {
         //yield on a new YieldInstruction that waits for 10 seconds.
         yield return new WaitForSeconds(10);
